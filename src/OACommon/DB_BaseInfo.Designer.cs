@@ -455,6 +455,245 @@ namespace OAClients.OAWebService {
                     return this.columnCP_PRINTNAME;
                 }
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn CP_SEALFLAGColumn {
+                get {
+                    return this.columnCP_SEALFLAG;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn CP_PARENTColumn {
+                get {
+                    return this.columnCP_PARENT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn CP_REMARKColumn {
+                get {
+                    return this.columnCP_REMARK;
+                }
+            }
+            
+            public event TB_CORPRowChangeEventHandler TB_CORPRowChanging {
+                add {
+                    this.rowChangingHandler += value;
+                }
+                remove {
+                    this.rowChangingHandler -= value;
+                }
+            }
+            
+            public event TB_CORPRowChangeEventHandler TB_CORPRowChanged {
+                add {
+                    this.rowChangedHandler += value;
+                }
+                remove {
+                    this.rowChangedHandler -= value;
+                }
+            }
+            
+            public event TB_CORPRowChangeEventHandler TB_CORPRowDeleting {
+                add {
+                    this.rowDeletingHandler += value;
+                }
+                remove {
+                    this.rowDeletingHandler -= value;
+                }
+            }
+            
+            public event TB_CORPRowChangeEventHandler TB_CORPRowDeleted {
+                add {
+                    this.rowDeletedHandler += value;
+                }
+                remove {
+                    this.rowDeletedHandler -= value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal void InitVars() {
+                this.columnCP_ID = base.Columns["CP_ID"];
+                this.columnCP_CODE = base.Columns["CP_CODE"];
+                this.columnCP_NAME = base.Columns["CP_NAME"];
+                this.columnCP_FULLNAME = base.Columns["CP_FULLNAME"];
+                this.columnCP_SHORTNAME = base.Columns["CP_SHORTNAME"];
+                this.columnCP_PRINTNAME = base.Columns["CP_PRINTNAME"];
+                this.columnCP_SEALFLAG = base.Columns["CP_SEALFLAG"];
+                this.columnCP_PARENT = base.Columns["CP_PARENT"];
+                this.columnCP_REMARK = base.Columns["CP_REMARK"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columnCP_ID = new global::System.Data.DataColumn("CP_ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCP_ID);
+                this.columnCP_CODE = new global::System.Data.DataColumn("CP_CODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCP_CODE);
+                this.columnCP_NAME = new global::System.Data.DataColumn("CP_NAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCP_NAME);
+                this.columnCP_FULLNAME = new global::System.Data.DataColumn("CP_FULLNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCP_FULLNAME);
+                this.columnCP_SHORTNAME = new global::System.Data.DataColumn("CP_SHORTNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCP_SHORTNAME);
+                this.columnCP_PRINTNAME = new global::System.Data.DataColumn("CP_PRINTNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCP_PRINTNAME);
+                this.columnCP_SEALFLAG = new global::System.Data.DataColumn("CP_SEALFLAG", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCP_SEALFLAG);
+                this.columnCP_PARENT = new global::System.Data.DataColumn("CP_PARENT", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCP_PARENT);
+                this.columnCP_REMARK = new global::System.Data.DataColumn("CP_REMARK", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCP_REMARK);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnCP_ID}, true));
+                this.columnCP_ID.AutoIncrement = true;
+                this.columnCP_ID.AutoIncrementSeed = -1;
+                this.columnCP_ID.AutoIncrementStep = -1;
+                this.columnCP_ID.AllowDBNull = false;
+                this.columnCP_ID.ReadOnly = true;
+                this.columnCP_ID.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new TB_CORPRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(TB_CORPRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new TB_CORPRowChangeEvent(((TB_CORPRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new TB_CORPRowChangeEvent(((TB_CORPRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new TB_CORPRowChangeEvent(((TB_CORPRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new TB_CORPRowChangeEvent(((TB_CORPRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                OAWebDataSet ds = new OAWebDataSet();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "TB_CORPDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+        }
+        
+        public delegate void TB_CORPRowChangeEventHandler(object sender, TB_CORPRowChangeEvent e);
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class TB_CORPRowChangeEvent : global::System.EventArgs {
+            
+            private TB_CORPRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public TB_CORPRowChangeEvent(TB_CORPRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public TB_CORPRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
         }
     }
 }

@@ -9,7 +9,66 @@ namespace OAClients.OAWebService {
         /// <summary>
         ///表示类型化的数据表。
         ///</summary>
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class TB_FUNCREGISTDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnFR_ID;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TB_FUNCREGISTDataTable() {
+                this.TableName = "TB_FUNCREGIST";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal TB_FUNCREGISTDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FR_IDColumn {
+                get {
+                    return this.columnFR_ID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnFR_ID = base.Columns["FR_ID"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnFR_ID = new global::System.Data.DataColumn("FR_ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFR_ID);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnFR_ID}, true));
+                this.columnFR_ID.AutoIncrement = true;
+                this.columnFR_ID.AutoIncrementSeed = -1;
+                this.columnFR_ID.AutoIncrementStep = -1;
+                this.columnFR_ID.AllowDBNull = false;
+                this.columnFR_ID.ReadOnly = true;
+                this.columnFR_ID.Unique = true;
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
                 global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();

@@ -13,8 +13,6 @@ namespace OAClients.OAWebService {
         ///</summary>
         public partial class TB_DEFDOCRow : System.Data.DataRow {
             
-            private TB_DEFDOCDataTable tableTB_DEFDOC;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool DD_ISPUBLIC {
                 get {
