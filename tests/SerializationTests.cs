@@ -96,5 +96,7 @@ public class SerializationTests {
         Assert.Equal("News", added.GetParentRow("FK__TB_NEWS__NS_MODU__32CC4E1D")["MD_NAME"]);
         OAWebDataSet.TB_CORPRow corp = (OAWebDataSet.TB_CORPRow)((OAWebDataSet)ds.Clone()).TB_CORP.NewRow();
         Assert.True(corp.IsCP_NAMENull());
+        Assert.Equal("Zhang San", ((OAWebDataSet.TB_USERRow)ds.TB_USER.Copy().Rows[0]).US_NAME);
+        Assert.Equal("Head office", ((OAWebDataSet.TB_CORPRow)ds.TB_CORP.Copy().Rows[0]).CP_NAME);
     }
 }

@@ -519,6 +519,13 @@ namespace OAClients.OAWebService {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
+            public override global::System.Data.DataTable Clone() {
+                TB_CORPDataTable cln = ((TB_CORPDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
             internal void InitVars() {
                 this.columnCP_ID = base.Columns["CP_ID"];
                 this.columnCP_CODE = base.Columns["CP_CODE"];

@@ -707,6 +707,13 @@ namespace OAClients.OAWebService {
             }
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                TB_USERROLEDataTable cln = ((TB_USERROLEDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnUR_ID = base.Columns["UR_ID"];
                 this.columnUR_RL_ID = base.Columns["UR_RL_ID"];
@@ -797,6 +804,13 @@ namespace OAClients.OAWebService {
                 get {
                     return this.columnCC_PK_CORP;
                 }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                TB_CORPTOCORPDataTable cln = ((TB_CORPTOCORPDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -907,6 +921,13 @@ namespace OAClients.OAWebService {
                 get {
                     return this.columnDS_ISYEAR;
                 }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                TB_DATASOURCEDataTable cln = ((TB_DATASOURCEDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1042,6 +1063,13 @@ namespace OAClients.OAWebService {
             }
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                TB_DEFDOCDataTable cln = ((TB_DEFDOCDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnDD_ID = base.Columns["DD_ID"];
                 this.columnDD_NAME = base.Columns["DD_NAME"];
@@ -1171,6 +1199,13 @@ namespace OAClients.OAWebService {
             }
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                TB_DEFDOCLISTDataTable cln = ((TB_DEFDOCLISTDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnDL_ID = base.Columns["DL_ID"];
                 this.columnDL_NAME = base.Columns["DL_NAME"];
@@ -1297,6 +1332,13 @@ namespace OAClients.OAWebService {
             }
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                TB_EXAMINEOPINIONDataTable cln = ((TB_EXAMINEOPINIONDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnEO_ID = base.Columns["EO_ID"];
                 this.columnEO_US_ID = base.Columns["EO_US_ID"];
@@ -1411,6 +1453,13 @@ namespace OAClients.OAWebService {
                 get {
                     return this.columnEP_TIME;
                 }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                TB_EXCEPTIONDataTable cln = ((TB_EXCEPTIONDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1543,6 +1592,13 @@ namespace OAClients.OAWebService {
                 get {
                     return this.columnFM_RF_ID;
                 }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                TB_FLOWMOVEDataTable cln = ((TB_FLOWMOVEDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1693,6 +1749,13 @@ namespace OAClients.OAWebService {
             }
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                TB_IMAGEDEFINEDataTable cln = ((TB_IMAGEDEFINEDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnIG_ID = base.Columns["IG_ID"];
                 this.columnIG_NAME = base.Columns["IG_NAME"];
@@ -1822,6 +1885,13 @@ namespace OAClients.OAWebService {
                 get {
                     return this.columnLG_REMARK;
                 }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                TB_LOGDataTable cln = ((TB_LOGDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1960,6 +2030,13 @@ namespace OAClients.OAWebService {
             }
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                TB_MODULEDataTable cln = ((TB_MODULEDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnMD_ID = base.Columns["MD_ID"];
                 this.columnMD_SERIALNUMBER = base.Columns["MD_SERIALNUMBER"];
@@ -2061,6 +2138,13 @@ namespace OAClients.OAWebService {
                 get {
                     return this.columnMP_CP_ID;
                 }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                TB_MODULEPROVIDEDataTable cln = ((TB_MODULEPROVIDEDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2219,6 +2303,13 @@ namespace OAClients.OAWebService {
             }
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                TB_MOVEDATADataTable cln = ((TB_MOVEDATADataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnMD_ID = base.Columns["MD_ID"];
                 this.columnMD_NAME = base.Columns["MD_NAME"];
@@ -2330,6 +2421,13 @@ namespace OAClients.OAWebService {
             }
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                TB_RECEIPTSPROVIDEDataTable cln = ((TB_RECEIPTSPROVIDEDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnRP_ID = base.Columns["RP_ID"];
                 this.columnRP_RF_ID = base.Columns["RP_RF_ID"];
@@ -2438,6 +2536,13 @@ namespace OAClients.OAWebService {
             }
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                TB_ROLEDataTable cln = ((TB_ROLEDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnRL_ID = base.Columns["RL_ID"];
                 this.columnRL_CODE = base.Columns["RL_CODE"];
@@ -2543,6 +2648,13 @@ namespace OAClients.OAWebService {
             }
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                TB_ROLEPOWERDataTable cln = ((TB_ROLEPOWERDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnRP_ID = base.Columns["RP_ID"];
                 this.columnRP_RL_ID = base.Columns["RP_RL_ID"];
@@ -2633,6 +2745,13 @@ namespace OAClients.OAWebService {
                 get {
                     return this.columnRP_CP_ID;
                 }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                TB_ROLEPROVIDEDataTable cln = ((TB_ROLEPROVIDEDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2915,6 +3034,13 @@ namespace OAClients.OAWebService {
             }
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                TB_USERDataTable cln = ((TB_USERDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnUS_ID = base.Columns["US_ID"];
                 this.columnUS_CODE = base.Columns["US_CODE"];
@@ -3115,6 +3241,13 @@ namespace OAClients.OAWebService {
             }
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                TB_DBCONNDataTable cln = ((TB_DBCONNDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnDC_ID = base.Columns["DC_ID"];
                 this.columnDC_DS_ID = base.Columns["DC_DS_ID"];
@@ -3202,6 +3335,13 @@ namespace OAClients.OAWebService {
             }
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                TB_FLOWDATADataTable cln = ((TB_FLOWDATADataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnFD_ID = base.Columns["FD_ID"];
             }
@@ -3255,6 +3395,13 @@ namespace OAClients.OAWebService {
                 get {
                     return this.columnRC_ID;
                 }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                TB_RECEIPTSDataTable cln = ((TB_RECEIPTSDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
