@@ -51,13 +51,6 @@ namespace OAClients.OAWebService {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_FUNCREGISTDataTable cln = ((TB_FUNCREGISTDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnFR_ID = base.Columns["FR_ID"];
             }

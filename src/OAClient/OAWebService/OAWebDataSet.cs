@@ -3335,13 +3335,6 @@ namespace OAClients.OAWebService {
             }
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override DataTable Clone() {
-                TB_FLOWDATADataTable cln = ((TB_FLOWDATADataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnFD_ID = base.Columns["FD_ID"];
             }
@@ -3395,13 +3388,6 @@ namespace OAClients.OAWebService {
                 get {
                     return this.columnRC_ID;
                 }
-            }
-            
-            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override DataTable Clone() {
-                TB_RECEIPTSDataTable cln = ((TB_RECEIPTSDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
             }
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
