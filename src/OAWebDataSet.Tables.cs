@@ -215,7 +215,7 @@ namespace OAClients.OAWebService {
             this.columnNS_ID.ReadOnly = true;
             this.columnNS_ID.Unique = true;
             this.columnNS_TITLE.MaxLength = 128;
-            this.columnNS_CONTENT.MaxLength = 2147483647;
+            this.columnNS_CONTENT.MaxLength = int.MaxValue;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
